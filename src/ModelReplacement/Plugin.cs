@@ -11,10 +11,8 @@ namespace ModelReplacement
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
-            string assetPath = "Wesker RE4";
-
             // The asset name must match the prefab name inside the bundle exactly.
-            return Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
+            return Assets.MainAssetBundle.LoadAsset<GameObject>("Wesker RE4");
         }
     }
 
