@@ -30,7 +30,7 @@ namespace ModelReplacement
             var harmony = new Harmony("com.zenbevan.WeskerRE4");
             harmony.PatchAll();
 
-            Logger.LogInfo($"Plugin com.zenbevan.WeskerRE4 is loaded!");
+            Logger.LogInfo("Plugin com.zenbevan.WeskerRE4 is loaded!");
         }
     }
 
